@@ -12,6 +12,7 @@ namespace Change_SelectedContainer_ReturnType {
         public MainWindow() {
             InitializeComponent();
             ((RadTreeView)SampleTreeView).Selected += new EventHandler<RadRoutedEventArgs>(SampleTreeView_Selected);
+            SampleTreeView.Selected += new EventHandler<MyRoutedEventArgs>(SampleTreeView_Selected);
         }
 
         void SampleTreeView_Selected(object sender, RadRoutedEventArgs e) {
